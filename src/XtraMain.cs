@@ -19,6 +19,7 @@ namespace Irrigatieregeling
                 public static Bie9800.Device mUSB;
                 private System.Version Firmware;
                 private bool ontvangReady = false;
+                private int TaalNr = 0;
                 private float GiettijdSet = 0;
                 /// <summary>
                 /// Each caption table is indexed [row, language]. The row picks one control's
