@@ -25,6 +25,7 @@ public abstract class WindowTest : IDisposable
     protected WindowTest()
     {
         Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+        Settings.Default.Taal = "NL";
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "controller.txt"), DeviceFile, true);
         Environment.SetEnvironmentVariable("BIE9800_DEVICE", DeviceFile);
     }

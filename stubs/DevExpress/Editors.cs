@@ -65,6 +65,8 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The image list that ImageIndex picks from.</summary>
         public new object ImageList { get; set; }
+
+        public new int ImageIndex { get; set; } = -1;
     }
 
     /// <summary>A number editor without limits that shows its value as it is, decimals included.</summary>
