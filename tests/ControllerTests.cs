@@ -4,9 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGauges.Win;
-using DevExpress.XtraGauges.Win.Gauges.Circular;
-using DevExpress.XtraGauges.Win.Gauges.State;
 using DevExpress.XtraTab;
 using Xunit;
 

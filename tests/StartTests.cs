@@ -1,9 +1,7 @@
-using System;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Irrigatieregeling;
 using Irrigatieregeling.Properties;
 using Xunit;
 

@@ -34,6 +34,7 @@ public abstract class WindowTest : IDisposable
     {
         Window?.Dispose();
         File.Delete(DeviceFile);
+        File.Delete(DeviceFile + ".weg");
         Settings.Default.Taal = language;
         Settings.Default.Save();
     }
