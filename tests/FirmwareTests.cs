@@ -22,7 +22,6 @@ public class FirmwareTests : WindowTest
         {
             readBeforeUpdate = Register(4) != 11.5f || Line("klok") != null;
             Click(dialog);
-            return true;
         }))
         {
             Set("R4=11.5");
@@ -44,7 +43,6 @@ public class FirmwareTests : WindowTest
         {
             shown = dialog is Update;
             dialog.Close();
-            return true;
         }))
         {
             Start();
@@ -73,7 +71,6 @@ public class FirmwareTests : WindowTest
                 message = (string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                 dialog.Close();
             }
-            return true;
         }))
         {
             Start();

@@ -112,17 +112,14 @@ public abstract class WindowTest : IDisposable
     /// <summary>
     /// Answers each modal window that opens, as a person would, from a timer started before it opens.
     /// </summary>
-    protected static System.Windows.Forms.Timer Answer(Func<Form, bool> answer)
+    protected static System.Windows.Forms.Timer Answer(Action<Form> answer)
     {
         var timer = new System.Windows.Forms.Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
-                if (answer(form))
-                {
-                    return;
-                }
+                answer(form);
             }
         };
         timer.Start();

@@ -4,6 +4,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -136,18 +137,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return selectedIndex < 0 ? null : Properties.Items[selectedIndex].Value; }
-            set
-            {
-                int index = -1;
-                for (int i = 0; i < Properties.Items.Count && index < 0; i++)
-                {
-                    if (Equals(Properties.Items[i].Value, value))
-                    {
-                        index = i;
-                    }
-                }
-                Select(index);
-            }
+            set { Select(Properties.Items.ToList().FindIndex(item => Equals(item.Value, value))); }
         }
 
         internal void Add(RadioGroupItem item)
@@ -207,18 +197,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return (SelectedItem as ImageComboBoxItem)?.Value; }
-            set
-            {
-                int index = -1;
-                for (int i = 0; i < Items.Count && index < 0; i++)
-                {
-                    if (Equals(((ImageComboBoxItem)Items[i]).Value, value))
-                    {
-                        index = i;
-                    }
-                }
-                SelectedIndex = index;
-            }
+            set { SelectedIndex = Items.Cast<ImageComboBoxItem>().ToList().FindIndex(item => Equals(item.Value, value)); }
         }
     }
 }
