@@ -225,6 +225,7 @@ namespace Irrigatieregeling
                         // The handler is hooked again before leaving, so the next plug-in runs
                         // this method.
                         mUSB.Device_Attached += new Device.Device_AttachedEventHandler(mUSB_Device_Attached);
+                        JaUpdate.Dispose();
                         return;
                     }
                 }
@@ -235,6 +236,7 @@ namespace Irrigatieregeling
                     mUSB.Device_Attached += new Device.Device_AttachedEventHandler(mUSB_Device_Attached);
                 }
             }
+            JaUpdate.Dispose();
 
             // Settings are only read in mode 1. In any other mode the tabs and the timer are left
             // as they were.
