@@ -119,59 +119,59 @@ namespace Irrigatieregeling
                 return;
             }
 
-            float processing = 0;
-            float sensorflush = 0;
+            float verstrekenWachttijd = 0;
+            float verstrekenGiettijd = 0;
             // Both values stay 0 unless checkButton1 is checked, so the progress group is hidden
             // whenever polling is switched off.
             if (checkButton1.Checked)
             {
-                mUSB.GetStatus(10, ref processing);
-                mUSB.GetStatus(9, ref sensorflush);
+                mUSB.GetStatus(10, ref verstrekenWachttijd);
+                mUSB.GetStatus(9, ref verstrekenGiettijd);
             }
 
-            // A running watering time takes priority; the sensor flush countdown shows only when
-            // processing reads 0.
-            if (processing != 0.0)
+            // A running delay time takes priority; the elapsed watering time shows only when
+            // verstrekenWachttijd reads 0.
+            if (verstrekenWachttijd != 0.0)
             {
                 groupControl4.Visible = true;
-                DateTime giettijd = (DateTime)timeEdit1.EditValue;
+                DateTime wachttijd = (DateTime)timeEdit1.EditValue;
                 int dagen = 0;
-                // Despite the name, this is minutes: hours * 60 + minutes, with dagen always 0.
+                // Minutes: hours * 60 + minutes, with dagen always 0.
                 // 1:30 gives 90, so the bar maximum below is 5400 seconds. The cast throws if
                 // timeEdit1 holds no DateTime.
-                int GiettijdInSec = (dagen * 24 * 60 + giettijd.Hour * 60 + giettijd.Minute);
-                progressBar1.Maximum = GiettijdInSec * 60;      // Maximaal in seconde
+                int WachttijdInMin = (dagen * 24 * 60 + wachttijd.Hour * 60 + wachttijd.Minute);
+                progressBar1.Maximum = WachttijdInMin * 60;      // Maximaal in seconde
                 try
                 {
-                    // processing is in minutes, hence * 60. ProgressBar.Value throws when the
-                    // value is outside Minimum..Maximum; the empty catch keeps the previous bar
+                    // verstrekenWachttijd is in minutes, hence * 60. ProgressBar.Value throws when
+                    // the value is outside Minimum..Maximum; the empty catch keeps the previous bar
                     // position instead of stopping the timer.
-                    progressBar1.Value = (int)(processing * 60);
+                    progressBar1.Value = (int)(verstrekenWachttijd * 60);
                 }
                 catch { }
 
                 // Splits seconds into h:mm:ss. 3725 seconds gives uur 1, minuut 2, seconde 5,
                 // shown as "1 02:05".
-                int value = Convert.ToInt32(processing * 60);   // in seconde
+                int value = Convert.ToInt32(verstrekenWachttijd * 60);   // in seconde
                 int uur = (int)(value / 3600);
                 int minuut = (int)((value - uur * 3600) / 60);
                 int seconde = (int)(value - (uur * 3600) - (minuut * 60));
                 labelControl21.Text = string.Format("{0} {1:00}:{2:00}:{3:00}", Status[3,TaalNr], uur, minuut, seconde);
             }
-            else if (sensorflush != 0.0)
+            else if (verstrekenGiettijd != 0.0)
             {
                 groupControl4.Visible = true;
                 // GiettijdSet is cached by timeEdit2 in seconds. It stays at its initial value
-                // until timeEdit2 changes, so the flush bar maximum depends on that handler having
-                // run.
+                // until timeEdit2 changes, so the watering bar maximum depends on that handler
+                // having run.
                 progressBar1.Maximum = (int)GiettijdSet;      // Maximaal in seconde
                 try
                 {
-                    progressBar1.Value = (int)(sensorflush);
+                    progressBar1.Value = (int)(verstrekenGiettijd);
                 }
                 catch { }
 
-                int value = Convert.ToInt32(sensorflush);        // in seconde
+                int value = Convert.ToInt32(verstrekenGiettijd);        // in seconde
                 int uur = (int)(value / 3600);
                 int minuut = (int)((value - uur * 3600) / 60);
                 int seconde = (int)(value - (uur * 3600) - (minuut * 60));
@@ -183,10 +183,10 @@ namespace Irrigatieregeling
             }
 
 
-            float volume_mode = 0.0f;
-            mUSB.GetStatus(6, ref volume_mode);
-            // Lamp mapping: volume mode 1 gives state 1, anything else gives state 3.
-            if (volume_mode == 1.0)
+            float vlotter = 0.0f;
+            mUSB.GetStatus(6, ref vlotter);
+            // Lamp mapping: float switch 1 gives state 1, anything else gives state 3.
+            if (vlotter == 1.0)
             {
                 stateIndicatorComponent1.StateIndex = 1;
             }
@@ -195,10 +195,10 @@ namespace Irrigatieregeling
                 stateIndicatorComponent1.StateIndex = 3;
             }
 
-            float dosered_volume_mode = 0.0f;
-            mUSB.GetStatus(11, ref dosered_volume_mode);
+            float waterpomp = 0.0f;
+            mUSB.GetStatus(11, ref waterpomp);
             // This mapping is the reverse of the lamp above: a value of 1 gives state 3.
-            if (dosered_volume_mode == 1.0)
+            if (waterpomp == 1.0)
             {
                 stateIndicatorComponent2.StateIndex = 3;
             }
@@ -207,10 +207,10 @@ namespace Irrigatieregeling
                 stateIndicatorComponent2.StateIndex = 1;
             }
 
-            float dosered_pulse_mode = 0.0f;
-            mUSB.GetStatus(7, ref dosered_pulse_mode);
+            float alarm = 0.0f;
+            mUSB.GetStatus(7, ref alarm);
             // Only an exact 0 gives state 3; any other value gives state 1.
-            if (dosered_pulse_mode == 0.0f)
+            if (alarm == 0.0f)
             {
                 stateIndicatorComponent3.StateIndex = 3;
             }
@@ -219,24 +219,24 @@ namespace Irrigatieregeling
                 stateIndicatorComponent3.StateIndex = 1;
             }
 
-            float GeneratedVoltage = 0.0f;
-            mUSB.GetStatus(2, ref GeneratedVoltage);
-            arcScaleComponent1.Value = GeneratedVoltage;
-            labelControl26.Text = string.Format("{0:0.0} V", GeneratedVoltage);
+            float accuSpanning = 0.0f;
+            mUSB.GetStatus(2, ref accuSpanning);
+            arcScaleComponent1.Value = accuSpanning;
+            labelControl26.Text = string.Format("{0:0.0} V", accuSpanning);
 
 
             // Any nonzero mode shows the gauge, but only modes 1 and 2 update it below.
             gaugeControl5.Visible = Convert.ToBoolean(radioGroup3.EditValue);
             if (Convert.ToByte(radioGroup3.EditValue) == 1)
             {
-                float refpercent = 0.0f;
-                mUSB.GetStatus(4, ref refpercent);
+                float vocht = 0.0f;
+                mUSB.GetStatus(4, ref vocht);
                 // The scale range is set before Value on every tick, so the value is placed on the
                 // range of the current mode.
                 arcScaleComponent3.MinValue = 0.0f;
                 arcScaleComponent3.MaxValue = 100.0f;
-                arcScaleComponent3.Value = refpercent;
-                labelControl27.Text = string.Format("{0:0.0} %", refpercent);
+                arcScaleComponent3.Value = vocht;
+                labelControl27.Text = string.Format("{0:0.0} %", vocht);
 
                 float probe = 0.0f;
                 mUSB.GetStatus(3, ref probe);
@@ -267,15 +267,15 @@ namespace Irrigatieregeling
             int dagen = 0;
             // Register 12 gets minutes, not seconds: hours * 60 + minutes. The seconds part is
             // dropped and dagen is always 0. 2:15 gives 135.
-            int GiettijdInSec = (dagen * 24 * 60 + dt.Hour * 60 + dt.Minute);
-            mUSB.SetRegister(12, Convert.ToSingle(GiettijdInSec));
+            int WachttijdInMin = (dagen * 24 * 60 + dt.Hour * 60 + dt.Minute);
+            mUSB.SetRegister(12, Convert.ToSingle(WachttijdInMin));
         }
 
         private void timeEdit2_EditValueChanged(object sender, EventArgs e)
         {
             DateTime dt = (DateTime)timeEdit2.EditValue;
             // The hour part is ignored: minutes * 60 + seconds. 4:30 gives 270. The same value is
-            // cached for the flush progress bar and sent to register 11.
+            // cached for the watering progress bar and sent to register 11.
             int sec = (dt.Minute * 60 + dt.Second);
             GiettijdSet = Convert.ToSingle(sec);
             mUSB.SetRegister(11, Convert.ToSingle(sec));
