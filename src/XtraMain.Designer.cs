@@ -737,43 +737,43 @@ namespace Irrigatieregeling
             checkEdit15.Location = new Point(10, 56);
             checkEdit15.Name = "checkEdit15";
             checkEdit15.Size = new Size(110, 22);
-            checkEdit15.CheckedChanged += new EventHandler(CheckedChanged_1);
+            checkEdit15.CheckedChanged += new EventHandler(Klok1Dagen_CheckedChanged);
             groupControl3.Controls.Add(checkEdit15);
 
             checkEdit14.Location = new Point(125, 56);
             checkEdit14.Name = "checkEdit14";
             checkEdit14.Size = new Size(110, 22);
-            checkEdit14.CheckedChanged += new EventHandler(CheckedChanged_1);
+            checkEdit14.CheckedChanged += new EventHandler(Klok1Dagen_CheckedChanged);
             groupControl3.Controls.Add(checkEdit14);
 
             checkEdit13.Location = new Point(240, 56);
             checkEdit13.Name = "checkEdit13";
             checkEdit13.Size = new Size(110, 22);
-            checkEdit13.CheckedChanged += new EventHandler(CheckedChanged_1);
+            checkEdit13.CheckedChanged += new EventHandler(Klok1Dagen_CheckedChanged);
             groupControl3.Controls.Add(checkEdit13);
 
             checkEdit11.Location = new Point(355, 56);
             checkEdit11.Name = "checkEdit11";
             checkEdit11.Size = new Size(110, 22);
-            checkEdit11.CheckedChanged += new EventHandler(CheckedChanged_1);
+            checkEdit11.CheckedChanged += new EventHandler(Klok1Dagen_CheckedChanged);
             groupControl3.Controls.Add(checkEdit11);
 
             checkEdit12.Location = new Point(470, 56);
             checkEdit12.Name = "checkEdit12";
             checkEdit12.Size = new Size(110, 22);
-            checkEdit12.CheckedChanged += new EventHandler(CheckedChanged_1);
+            checkEdit12.CheckedChanged += new EventHandler(Klok1Dagen_CheckedChanged);
             groupControl3.Controls.Add(checkEdit12);
 
             checkEdit10.Location = new Point(585, 56);
             checkEdit10.Name = "checkEdit10";
             checkEdit10.Size = new Size(110, 22);
-            checkEdit10.CheckedChanged += new EventHandler(CheckedChanged_1);
+            checkEdit10.CheckedChanged += new EventHandler(Klok1Dagen_CheckedChanged);
             groupControl3.Controls.Add(checkEdit10);
 
             checkEdit9.Location = new Point(700, 56);
             checkEdit9.Name = "checkEdit9";
             checkEdit9.Size = new Size(110, 22);
-            checkEdit9.CheckedChanged += new EventHandler(CheckedChanged_1);
+            checkEdit9.CheckedChanged += new EventHandler(Klok1Dagen_CheckedChanged);
             groupControl3.Controls.Add(checkEdit9);
 
             checkEdit4.Location = new Point(8, 128);
@@ -837,43 +837,43 @@ namespace Irrigatieregeling
             checkEdit22.Location = new Point(10, 56);
             checkEdit22.Name = "checkEdit22";
             checkEdit22.Size = new Size(110, 22);
-            checkEdit22.CheckedChanged += new EventHandler(CheckedChanged_2);
+            checkEdit22.CheckedChanged += new EventHandler(Klok2Dagen_CheckedChanged);
             groupControl8.Controls.Add(checkEdit22);
 
             checkEdit21.Location = new Point(125, 56);
             checkEdit21.Name = "checkEdit21";
             checkEdit21.Size = new Size(110, 22);
-            checkEdit21.CheckedChanged += new EventHandler(CheckedChanged_2);
+            checkEdit21.CheckedChanged += new EventHandler(Klok2Dagen_CheckedChanged);
             groupControl8.Controls.Add(checkEdit21);
 
             checkEdit19.Location = new Point(240, 56);
             checkEdit19.Name = "checkEdit19";
             checkEdit19.Size = new Size(110, 22);
-            checkEdit19.CheckedChanged += new EventHandler(CheckedChanged_2);
+            checkEdit19.CheckedChanged += new EventHandler(Klok2Dagen_CheckedChanged);
             groupControl8.Controls.Add(checkEdit19);
 
             checkEdit17.Location = new Point(355, 56);
             checkEdit17.Name = "checkEdit17";
             checkEdit17.Size = new Size(110, 22);
-            checkEdit17.CheckedChanged += new EventHandler(CheckedChanged_2);
+            checkEdit17.CheckedChanged += new EventHandler(Klok2Dagen_CheckedChanged);
             groupControl8.Controls.Add(checkEdit17);
 
             checkEdit20.Location = new Point(470, 56);
             checkEdit20.Name = "checkEdit20";
             checkEdit20.Size = new Size(110, 22);
-            checkEdit20.CheckedChanged += new EventHandler(CheckedChanged_2);
+            checkEdit20.CheckedChanged += new EventHandler(Klok2Dagen_CheckedChanged);
             groupControl8.Controls.Add(checkEdit20);
 
             checkEdit16.Location = new Point(585, 56);
             checkEdit16.Name = "checkEdit16";
             checkEdit16.Size = new Size(110, 22);
-            checkEdit16.CheckedChanged += new EventHandler(CheckedChanged_2);
+            checkEdit16.CheckedChanged += new EventHandler(Klok2Dagen_CheckedChanged);
             groupControl8.Controls.Add(checkEdit16);
 
             checkEdit18.Location = new Point(700, 56);
             checkEdit18.Name = "checkEdit18";
             checkEdit18.Size = new Size(110, 22);
-            checkEdit18.CheckedChanged += new EventHandler(CheckedChanged_2);
+            checkEdit18.CheckedChanged += new EventHandler(Klok2Dagen_CheckedChanged);
             groupControl8.Controls.Add(checkEdit18);
 
             checkEdit5.Location = new Point(8, 248);
@@ -937,43 +937,43 @@ namespace Irrigatieregeling
             checkEdit29.Location = new Point(10, 56);
             checkEdit29.Name = "checkEdit29";
             checkEdit29.Size = new Size(110, 22);
-            checkEdit29.CheckedChanged += new EventHandler(CheckedChanged_3);
+            checkEdit29.CheckedChanged += new EventHandler(Klok3Dagen_CheckedChanged);
             groupControl9.Controls.Add(checkEdit29);
 
             checkEdit28.Location = new Point(125, 56);
             checkEdit28.Name = "checkEdit28";
             checkEdit28.Size = new Size(110, 22);
-            checkEdit28.CheckedChanged += new EventHandler(CheckedChanged_3);
+            checkEdit28.CheckedChanged += new EventHandler(Klok3Dagen_CheckedChanged);
             groupControl9.Controls.Add(checkEdit28);
 
             checkEdit26.Location = new Point(240, 56);
             checkEdit26.Name = "checkEdit26";
             checkEdit26.Size = new Size(110, 22);
-            checkEdit26.CheckedChanged += new EventHandler(CheckedChanged_3);
+            checkEdit26.CheckedChanged += new EventHandler(Klok3Dagen_CheckedChanged);
             groupControl9.Controls.Add(checkEdit26);
 
             checkEdit24.Location = new Point(355, 56);
             checkEdit24.Name = "checkEdit24";
             checkEdit24.Size = new Size(110, 22);
-            checkEdit24.CheckedChanged += new EventHandler(CheckedChanged_3);
+            checkEdit24.CheckedChanged += new EventHandler(Klok3Dagen_CheckedChanged);
             groupControl9.Controls.Add(checkEdit24);
 
             checkEdit27.Location = new Point(470, 56);
             checkEdit27.Name = "checkEdit27";
             checkEdit27.Size = new Size(110, 22);
-            checkEdit27.CheckedChanged += new EventHandler(CheckedChanged_3);
+            checkEdit27.CheckedChanged += new EventHandler(Klok3Dagen_CheckedChanged);
             groupControl9.Controls.Add(checkEdit27);
 
             checkEdit23.Location = new Point(585, 56);
             checkEdit23.Name = "checkEdit23";
             checkEdit23.Size = new Size(110, 22);
-            checkEdit23.CheckedChanged += new EventHandler(CheckedChanged_3);
+            checkEdit23.CheckedChanged += new EventHandler(Klok3Dagen_CheckedChanged);
             groupControl9.Controls.Add(checkEdit23);
 
             checkEdit25.Location = new Point(700, 56);
             checkEdit25.Name = "checkEdit25";
             checkEdit25.Size = new Size(110, 22);
-            checkEdit25.CheckedChanged += new EventHandler(CheckedChanged_3);
+            checkEdit25.CheckedChanged += new EventHandler(Klok3Dagen_CheckedChanged);
             groupControl9.Controls.Add(checkEdit25);
 
             checkEdit3.Location = new Point(8, 368);

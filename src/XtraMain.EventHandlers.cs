@@ -485,7 +485,7 @@ namespace Irrigatieregeling
             
         }
 
-        private void CheckedChanged_1(object sender, EventArgs e)
+        private void Klok1Dagen_CheckedChanged(object sender, EventArgs e)
         {
             // Until ontvangReady is set, checkbox changes are not packed or sent.
             if (!this.ontvangReady)
@@ -495,52 +495,52 @@ namespace Irrigatieregeling
             // Packs seven checkboxes into one value: checkEdit9 is bit 0, then 15, 14, 13, 11, 12
             // and 10 are bits 1 to 6. The range is 0..127; checkEdit9 plus checkEdit13 gives 1 + 8
             // = 9. A float holds these integers exactly.
-            int expr = 0x00;
-            expr += Convert.ToInt32(checkEdit15.Checked) << 1;
-            expr += Convert.ToInt32(checkEdit14.Checked) << 2;
-            expr += Convert.ToInt32(checkEdit13.Checked) << 3;
-            expr += Convert.ToInt32(checkEdit11.Checked) << 4;
-            expr += Convert.ToInt32(checkEdit12.Checked) << 5;
-            expr += Convert.ToInt32(checkEdit10.Checked) << 6;
-            expr += Convert.ToInt32(checkEdit9.Checked);
-            mUSB.SetRegister(35, Convert.ToSingle(expr));
+            int dagen = 0x00;
+            dagen += Convert.ToInt32(checkEdit15.Checked) << 1;
+            dagen += Convert.ToInt32(checkEdit14.Checked) << 2;
+            dagen += Convert.ToInt32(checkEdit13.Checked) << 3;
+            dagen += Convert.ToInt32(checkEdit11.Checked) << 4;
+            dagen += Convert.ToInt32(checkEdit12.Checked) << 5;
+            dagen += Convert.ToInt32(checkEdit10.Checked) << 6;
+            dagen += Convert.ToInt32(checkEdit9.Checked);
+            mUSB.SetRegister(35, Convert.ToSingle(dagen));
         }
 
-        private void CheckedChanged_2(object sender, EventArgs e)
+        private void Klok2Dagen_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.ontvangReady)
             {
                 return;
             }
-            // Same layout as CheckedChanged_1: checkEdit18 is bit 0, then 22, 21, 19, 17, 20 and
-            // 16 are bits 1 to 6.
-            int expr = 0x00;
-            expr += Convert.ToInt32(checkEdit22.Checked) << 1;
-            expr += Convert.ToInt32(checkEdit21.Checked) << 2;
-            expr += Convert.ToInt32(checkEdit19.Checked) << 3;
-            expr += Convert.ToInt32(checkEdit17.Checked) << 4;
-            expr += Convert.ToInt32(checkEdit20.Checked) << 5;
-            expr += Convert.ToInt32(checkEdit16.Checked) << 6;
-            expr += Convert.ToInt32(checkEdit18.Checked);
-            mUSB.SetRegister(36, Convert.ToSingle(expr));
+            // Same layout as Klok1Dagen_CheckedChanged: checkEdit18 is bit 0, then 22, 21, 19, 17,
+            // 20 and 16 are bits 1 to 6.
+            int dagen = 0x00;
+            dagen += Convert.ToInt32(checkEdit22.Checked) << 1;
+            dagen += Convert.ToInt32(checkEdit21.Checked) << 2;
+            dagen += Convert.ToInt32(checkEdit19.Checked) << 3;
+            dagen += Convert.ToInt32(checkEdit17.Checked) << 4;
+            dagen += Convert.ToInt32(checkEdit20.Checked) << 5;
+            dagen += Convert.ToInt32(checkEdit16.Checked) << 6;
+            dagen += Convert.ToInt32(checkEdit18.Checked);
+            mUSB.SetRegister(36, Convert.ToSingle(dagen));
         }
 
-        private void CheckedChanged_3(object sender, EventArgs e)
+        private void Klok3Dagen_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.ontvangReady)
             {
                 return;
             }
             // Same layout: checkEdit25 is bit 0, then 29, 28, 26, 24, 27 and 23 are bits 1 to 6.
-            int expr = 0x00;
-            expr += Convert.ToInt32(checkEdit29.Checked) << 1;
-            expr += Convert.ToInt32(checkEdit28.Checked) << 2;
-            expr += Convert.ToInt32(checkEdit26.Checked) << 3;
-            expr += Convert.ToInt32(checkEdit24.Checked) << 4;
-            expr += Convert.ToInt32(checkEdit27.Checked) << 5;
-            expr += Convert.ToInt32(checkEdit23.Checked) << 6;
-            expr += Convert.ToInt32(checkEdit25.Checked);
-            mUSB.SetRegister(37, Convert.ToSingle(expr));
+            int dagen = 0x00;
+            dagen += Convert.ToInt32(checkEdit29.Checked) << 1;
+            dagen += Convert.ToInt32(checkEdit28.Checked) << 2;
+            dagen += Convert.ToInt32(checkEdit26.Checked) << 3;
+            dagen += Convert.ToInt32(checkEdit24.Checked) << 4;
+            dagen += Convert.ToInt32(checkEdit27.Checked) << 5;
+            dagen += Convert.ToInt32(checkEdit23.Checked) << 6;
+            dagen += Convert.ToInt32(checkEdit25.Checked);
+            mUSB.SetRegister(37, Convert.ToSingle(dagen));
         }
 
         private void spinEdit31_EditValueChanged(object sender, EventArgs e)
