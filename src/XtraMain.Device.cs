@@ -146,10 +146,9 @@ namespace Irrigatieregeling
             this.Text = string.Format("MT Micro - V{0}.{1:00}", Firmware.Major, Firmware.Minor);
 
             //USB Device
-            mFORM = this;
             // Reading Handle creates the window handle if it does not yet exist. The Device gets
             // it after InitializeComponent, and the event hookups below depend on this instance.
-            mUSB = new Device(mFORM.Handle);
+            mUSB = new Device(Handle);
 
             //Aanmelden end events:
             //Aangesloten
@@ -217,7 +216,7 @@ namespace Irrigatieregeling
 
                 if (JaUpdate.ShowDialog() == DialogResult.Abort)
                 {
-                    XtraMessageBox.Show(UpdateText[1, (int)TaalNr], UpdateText[0, (int)TaalNr], MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    XtraMessageBox.Show(UpdateText[1, TaalNr], UpdateText[0, TaalNr], MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     //De update is mislukt
                     if (mUSB.DeviceDetected == false)
                     {
@@ -730,7 +729,7 @@ namespace Irrigatieregeling
 
                 // Shows the version reported by the device, with the same two-digit minor format
                 // as the title.
-                labelControl22.Text = string.Format("{0} {1}.{2:00}", Overige[0, (int)TaalNr], mUSB.Softwareversie.Major, mUSB.Softwareversie.Minor);
+                labelControl22.Text = string.Format("{0} {1}.{2:00}", Overige[0, TaalNr], mUSB.Softwareversie.Major, mUSB.Softwareversie.Minor);
             }
         }
 

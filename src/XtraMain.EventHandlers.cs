@@ -153,9 +153,9 @@ namespace Irrigatieregeling
                 // Splits seconds into h:mm:ss. 3725 seconds gives uur 1, minuut 2, seconde 5,
                 // shown as "1 02:05".
                 int value = Convert.ToInt32(verstrekenWachttijd * 60);   // in seconde
-                int uur = (int)(value / 3600);
-                int minuut = (int)((value - uur * 3600) / 60);
-                int seconde = (int)(value - (uur * 3600) - (minuut * 60));
+                int uur = value / 3600;
+                int minuut = (value - uur * 3600) / 60;
+                int seconde = value - (uur * 3600) - (minuut * 60);
                 labelControl21.Text = string.Format("{0} {1:00}:{2:00}:{3:00}", Status[3,TaalNr], uur, minuut, seconde);
             }
             else if (verstrekenGiettijd != 0.0)
@@ -172,9 +172,9 @@ namespace Irrigatieregeling
                 catch { }
 
                 int value = Convert.ToInt32(verstrekenGiettijd);        // in seconde
-                int uur = (int)(value / 3600);
-                int minuut = (int)((value - uur * 3600) / 60);
-                int seconde = (int)(value - (uur * 3600) - (minuut * 60));
+                int uur = value / 3600;
+                int minuut = (value - uur * 3600) / 60;
+                int seconde = value - (uur * 3600) - (minuut * 60);
                 labelControl21.Text = string.Format("{0} {1:00}:{2:00}:{3:00}", Status[4, TaalNr], uur, minuut, seconde);
             }
             else

@@ -11,7 +11,6 @@ namespace Irrigatieregeling
 {
             public partial class XtraMain : DevExpress.XtraEditors.XtraForm
     {
-                XtraMain mFORM;
                 /// <summary>
                 /// Static, so every XtraMain instance shares one device object; SetText reads its
                 /// software version for the version caption.
