@@ -537,7 +537,7 @@ namespace Irrigatieregeling
 
 
 
-                //Verlichting
+                //Interval klok
 
                 //Reg.50 - v2
                 //checkEdit30
@@ -595,7 +595,7 @@ namespace Irrigatieregeling
 
 
 
-                //Interval klok
+                //Verlichting
 
                 //Reg.20 - v2
                 //checkEdit3
@@ -771,7 +771,7 @@ namespace Irrigatieregeling
         }
 
         /// <summary>
-        /// Same as checkEdit2, for lighting and register 50.
+        /// Same as checkEdit2, for the interval programme and register 50.
         /// </summary>
         private void checkEdit30_CheckedChanged(object sender, EventArgs e)
         {
